@@ -14,7 +14,7 @@ public static class Chartboost {
 	static HashSet<string> interstitials = new HashSet<string>();
 	static HashSet<string> rewardedVideos = new HashSet<string>();
 
-	public static void init(string androidAppId, string androidAppSignature, string iosAppId, string iosAppSignature, bool shouldRequestInterstitialsInFirstSession) {
+	public static void init(string androidAppId, string androidSignature, string iosAppId, string iosSignature, bool firstSessionAds) {
 	}
 
 	public static void cacheInterstitial(string location) {
@@ -59,6 +59,6 @@ public static class Chartboost {
 }
 
 public static class ChartboostAndroid {
-	public static void setImpressionsUseActivities(bool impressionsUseActivities) {
+	public static void setImpressionsUseActivities(bool useActivities) {
 	}
 }

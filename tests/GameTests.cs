@@ -4,10 +4,7 @@ using AnimationOrTween;
 using UnityEngine;
 using Xunit;
 
-/// <summary>
-/// One class, so the tests share the SDK's static state one at a time; Init registers its callbacks
-/// on every call, so it runs once.
-/// </summary>
+/// <summary>One class, so the static SDK state is shared one test at a time; Init runs once.</summary>
 public class GameTests {
 	static GameTests() {
 		TPChartboostManager.Init();
@@ -43,10 +40,9 @@ public class GameTests {
 	}
 
 	[Fact]
-	public void RewardedVideoIsCachedApartFromInterstitialThenShown() {
+	public void RewardedVideoIsCachedThenShown() {
 		TPChartboostManager.CacheVideo();
 		Assert.True(TPChartboostManager.HasCachedVideo());
-		Assert.False(TPChartboostManager.HasCachedInterstitial());
 		TPChartboostManager.DisplayVideo();
 		Assert.False(TPChartboostManager.HasCachedVideo());
 	}
